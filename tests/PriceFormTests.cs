@@ -54,6 +54,13 @@ namespace WindowsApplication1.Tests
             Assert.Equal("240", Click("200", "RadioButton3", member: true));
             Assert.Equal("180", Control<TextBox>("TextBox4").Text);
         }
+
+        [Fact]
+        public void MemberPriceWithEmptyBoxesIsZero()
+        {
+            Assert.Equal("", Click("", null, member: true));
+            Assert.Equal("0", Control<TextBox>("TextBox4").Text);
+        }
     }
 
     public class Part001Form1Tests : PriceFormTests

@@ -387,7 +387,7 @@ namespace WindowsApplication1
             // text, so it depends on the category step above running first in this handler.
             // Example: a net price of 100 with dry food gives 110, and the member price is 82.5.
             if (RadioButton1.Checked) // uyelik varsa
-                TextBox4.Text = Conversions.ToString(Conversion.Val(TextBox3.Text) - Conversions.ToDouble(TextBox3.Text) * 0.25);
+                TextBox4.Text = Conversions.ToString(Conversion.Val(TextBox3.Text) - Conversion.Val(TextBox3.Text) * 0.25);
         }
 
         private void Form1_Load(object sender, EventArgs e)
