@@ -1,5 +1,8 @@
 extern alias Part001;
 extern alias Part002;
+using System;
+using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,12 +25,13 @@ namespace WindowsApplication1.Tests
 
         private T Control<T>(string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
-        private string Click(string netPrice, string category, bool member)
+        private string Click(string netPrice, string category, bool? member)
         {
             Control<TextBox>("TextBox2").Text = netPrice;
             if (category != null)
                 Control<RadioButton>(category).Checked = true;
-            Control<RadioButton>("RadioButton1").Checked = member;
+            if (member != null)
+                Control<CheckBox>("RadioButton1").Checked = member.Value;
             Control<Button>("Button1").PerformClick();
             return Control<TextBox>("TextBox3").Text;
         }
@@ -60,6 +64,32 @@ namespace WindowsApplication1.Tests
         {
             Assert.Equal("", Click("", null, member: true));
             Assert.Equal("0", Control<TextBox>("TextBox4").Text);
+        }
+
+        [Fact]
+        public void CommaDecimalPricesAreReadWholeInTurkish()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Assert.Equal("2,75", Click("2,5", "RadioButton2", member: true));
+                Assert.Equal("2,0625", Control<TextBox>("TextBox4").Text);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void MemberOptionClickedOnAndOffGivesNoMemberPrice()
+        {
+            var userClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            userClick.Invoke(Control<Control>("RadioButton1"), new object[] { EventArgs.Empty });
+            userClick.Invoke(Control<Control>("RadioButton1"), new object[] { EventArgs.Empty });
+            Assert.Equal("240", Click("200", "RadioButton3", member: null));
+            Assert.Equal("", Control<TextBox>("TextBox4").Text);
         }
     }
 

@@ -27,7 +27,7 @@ namespace WindowsApplication1
         [System.Runtime.CompilerServices.AccessedThroughProperty("Button1")]
         private System.Windows.Forms.Button _Button1;
         [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton1")]
-        private System.Windows.Forms.RadioButton _RadioButton1;
+        private System.Windows.Forms.CheckBox _RadioButton1;
         [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox1")]
         private System.Windows.Forms.GroupBox _GroupBox1;
         [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton2")]
@@ -52,7 +52,7 @@ namespace WindowsApplication1
             _TextBox4 = new System.Windows.Forms.TextBox();
             _Button1 = new System.Windows.Forms.Button();
             _Button1.Click += new System.EventHandler(Button1_Click);
-            _RadioButton1 = new System.Windows.Forms.RadioButton();
+            _RadioButton1 = new System.Windows.Forms.CheckBox();
             _GroupBox1 = new System.Windows.Forms.GroupBox();
             _RadioButton2 = new System.Windows.Forms.RadioButton();
             _RadioButton2.CheckedChanged += new System.EventHandler(RadioButton2_CheckedChanged);
@@ -370,7 +370,7 @@ namespace WindowsApplication1
             }
         }
 
-        internal virtual System.Windows.Forms.RadioButton RadioButton1
+        internal virtual System.Windows.Forms.CheckBox RadioButton1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
             get
@@ -459,23 +459,30 @@ namespace WindowsApplication1
         {
             if (RadioButton2.Checked == true)
             {
-                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.1d);
+                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox2.Text) * 1.1d);
             }
 
             if (RadioButton3.Checked == true)
             {
-                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.2d);
+                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox2.Text) * 1.2d);
             }
 
             if (RadioButton4.Checked == true)
             {
-                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.3d);
+                TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox2.Text) * 1.3d);
             }
 
             if (RadioButton1.Checked == true)
             {
-                TextBox4.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Conversion.Val(TextBox3.Text) - Conversion.Val(TextBox3.Text) * 0.25d);
+                TextBox4.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox3.Text) - PriceValue(TextBox3.Text) * 0.25d);
             }
+        }
+
+        // Val reads only '.' as the decimal point, while prices are typed and written back in the
+        // current culture (',' in Turkish), so that culture's decimal separator is turned into '.'.
+        private static double PriceValue(string text)
+        {
+            return Conversion.Val(text.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."));
         }
 
         private void Form1_Load(object sender, EventArgs e)

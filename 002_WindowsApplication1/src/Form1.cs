@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic; // For Val and compiler conversions
@@ -55,7 +56,7 @@ namespace WindowsApplication1
             this.TextBox3 = new global::System.Windows.Forms.TextBox();
             this.TextBox4 = new global::System.Windows.Forms.TextBox();
             this.Button1 = new global::System.Windows.Forms.Button();
-            this.RadioButton1 = new global::System.Windows.Forms.RadioButton();
+            this.RadioButton1 = new global::System.Windows.Forms.CheckBox();
             this.GroupBox1 = new global::System.Windows.Forms.GroupBox();
             this.RadioButton2 = new global::System.Windows.Forms.RadioButton();
             this.RadioButton3 = new global::System.Windows.Forms.RadioButton();
@@ -316,7 +317,7 @@ namespace WindowsApplication1
         }
         private global::System.Windows.Forms.Button _Button1;
 
-        internal virtual global::System.Windows.Forms.RadioButton RadioButton1
+        internal virtual global::System.Windows.Forms.CheckBox RadioButton1
         {
             [DebuggerNonUserCode()]
             get => _RadioButton1;
@@ -324,7 +325,7 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set => _RadioButton1 = value;
         }
-        private global::System.Windows.Forms.RadioButton _RadioButton1;
+        private global::System.Windows.Forms.CheckBox _RadioButton1;
 
         internal virtual global::System.Windows.Forms.GroupBox GroupBox1
         {
@@ -377,18 +378,23 @@ namespace WindowsApplication1
             // the gross price box keeps whatever it held before, and the member discount below is
             // then computed from that old value.
             if (RadioButton2.Checked) // kuru gida
-                TextBox3.Text = Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.1);
+                TextBox3.Text = Conversions.ToString(PriceValue(TextBox2.Text) * 1.1);
             if (RadioButton3.Checked) // ev esyasi
-                TextBox3.Text = Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.2);
+                TextBox3.Text = Conversions.ToString(PriceValue(TextBox2.Text) * 1.2);
             if (RadioButton4.Checked) // giyim
-                TextBox3.Text = Conversions.ToString(Conversion.Val(TextBox2.Text) * 1.3);
+                TextBox3.Text = Conversions.ToString(PriceValue(TextBox2.Text) * 1.3);
 
             // The member discount reads the gross price back from TextBox3 after it was written as
             // text, so it depends on the category step above running first in this handler.
             // Example: a net price of 100 with dry food gives 110, and the member price is 82.5.
             if (RadioButton1.Checked) // uyelik varsa
-                TextBox4.Text = Conversions.ToString(Conversion.Val(TextBox3.Text) - Conversion.Val(TextBox3.Text) * 0.25);
+                TextBox4.Text = Conversions.ToString(PriceValue(TextBox3.Text) - PriceValue(TextBox3.Text) * 0.25);
         }
+
+        // Val reads only '.' as the decimal point, while prices are typed and written back in the
+        // current culture (',' in Turkish), so that culture's decimal separator is turned into '.'.
+        private static double PriceValue(string text) =>
+            Conversion.Val(text.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."));
 
         private void Form1_Load(object sender, EventArgs e)
         {
