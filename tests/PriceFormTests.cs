@@ -31,7 +31,7 @@ namespace WindowsApplication1.Tests
             if (category != null)
                 Control<RadioButton>(category).Checked = true;
             if (member != null)
-                Control<CheckBox>("RadioButton1").Checked = member.Value;
+                Control<CheckBox>("CheckBox1").Checked = member.Value;
             Control<Button>("Button1").PerformClick();
             return Control<TextBox>("TextBox3").Text;
         }
@@ -86,8 +86,8 @@ namespace WindowsApplication1.Tests
         public void MemberOptionClickedOnAndOffGivesNoMemberPrice()
         {
             var userClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            userClick.Invoke(Control<Control>("RadioButton1"), new object[] { EventArgs.Empty });
-            userClick.Invoke(Control<Control>("RadioButton1"), new object[] { EventArgs.Empty });
+            userClick.Invoke(Control<Control>("CheckBox1"), new object[] { EventArgs.Empty });
+            userClick.Invoke(Control<Control>("CheckBox1"), new object[] { EventArgs.Empty });
             Assert.Equal("240", Click("200", "RadioButton3", member: null));
             Assert.Equal("", Control<TextBox>("TextBox4").Text);
         }

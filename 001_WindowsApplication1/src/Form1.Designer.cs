@@ -26,8 +26,8 @@ namespace WindowsApplication1
         private System.Windows.Forms.TextBox _TextBox4;
         [System.Runtime.CompilerServices.AccessedThroughProperty("Button1")]
         private System.Windows.Forms.Button _Button1;
-        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton1")]
-        private System.Windows.Forms.CheckBox _RadioButton1;
+        [System.Runtime.CompilerServices.AccessedThroughProperty("CheckBox1")]
+        private System.Windows.Forms.CheckBox _CheckBox1;
         [System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox1")]
         private System.Windows.Forms.GroupBox _GroupBox1;
         [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton2")]
@@ -52,7 +52,7 @@ namespace WindowsApplication1
             _TextBox4 = new System.Windows.Forms.TextBox();
             _Button1 = new System.Windows.Forms.Button();
             _Button1.Click += new System.EventHandler(Button1_Click);
-            _RadioButton1 = new System.Windows.Forms.CheckBox();
+            _CheckBox1 = new System.Windows.Forms.CheckBox();
             _GroupBox1 = new System.Windows.Forms.GroupBox();
             _RadioButton2 = new System.Windows.Forms.RadioButton();
             _RadioButton2.CheckedChanged += new System.EventHandler(RadioButton2_CheckedChanged);
@@ -139,16 +139,16 @@ namespace WindowsApplication1
             _Button1.Text = "Tıkla";
             _Button1.UseVisualStyleBackColor = false;
             // 
-            // RadioButton1
+            // CheckBox1
             // 
-            _RadioButton1.AutoSize = true;
-            _RadioButton1.Location = new System.Drawing.Point(349, 70);
-            _RadioButton1.Name = "RadioButton1";
-            _RadioButton1.Size = new System.Drawing.Size(136, 17);
-            _RadioButton1.TabIndex = 9;
-            _RadioButton1.TabStop = true;
-            _RadioButton1.Text = "uyelik varsa indirim  yap";
-            _RadioButton1.UseVisualStyleBackColor = true;
+            _CheckBox1.AutoSize = true;
+            _CheckBox1.Location = new System.Drawing.Point(349, 70);
+            _CheckBox1.Name = "CheckBox1";
+            _CheckBox1.Size = new System.Drawing.Size(136, 17);
+            _CheckBox1.TabIndex = 9;
+            _CheckBox1.TabStop = true;
+            _CheckBox1.Text = "uyelik varsa indirim  yap";
+            _CheckBox1.UseVisualStyleBackColor = true;
             // 
             // GroupBox1
             // 
@@ -202,7 +202,7 @@ namespace WindowsApplication1
             BackColor = System.Drawing.SystemColors.ControlDark;
             ClientSize = new System.Drawing.Size(569, 318);
             Controls.Add(_GroupBox1);
-            Controls.Add(_RadioButton1);
+            Controls.Add(_CheckBox1);
             Controls.Add(_Button1);
             Controls.Add(_TextBox4);
             Controls.Add(_TextBox3);
@@ -370,18 +370,18 @@ namespace WindowsApplication1
             }
         }
 
-        internal virtual System.Windows.Forms.CheckBox RadioButton1
+        internal virtual System.Windows.Forms.CheckBox CheckBox1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _RadioButton1;
+                return _CheckBox1;
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                _RadioButton1 = value;
+                _CheckBox1 = value;
             }
         }
         internal virtual System.Windows.Forms.GroupBox GroupBox1
@@ -472,7 +472,7 @@ namespace WindowsApplication1
                 TextBox3.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox2.Text) * 1.3d);
             }
 
-            if (RadioButton1.Checked == true)
+            if (CheckBox1.Checked == true)
             {
                 TextBox4.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(PriceValue(TextBox3.Text) - PriceValue(TextBox3.Text) * 0.25d);
             }

@@ -56,7 +56,7 @@ namespace WindowsApplication1
             this.TextBox3 = new global::System.Windows.Forms.TextBox();
             this.TextBox4 = new global::System.Windows.Forms.TextBox();
             this.Button1 = new global::System.Windows.Forms.Button();
-            this.RadioButton1 = new global::System.Windows.Forms.CheckBox();
+            this.CheckBox1 = new global::System.Windows.Forms.CheckBox();
             this.GroupBox1 = new global::System.Windows.Forms.GroupBox();
             this.RadioButton2 = new global::System.Windows.Forms.RadioButton();
             this.RadioButton3 = new global::System.Windows.Forms.RadioButton();
@@ -137,16 +137,16 @@ namespace WindowsApplication1
             this.Button1.Text = "Button1";
             this.Button1.UseVisualStyleBackColor = true;
             // 
-            // RadioButton1
+            // CheckBox1
             // 
-            this.RadioButton1.AutoSize = true;
-            this.RadioButton1.Location = new global::System.Drawing.Point(98, 257);
-            this.RadioButton1.Name = "RadioButton1";
-            this.RadioButton1.Size = new global::System.Drawing.Size(81, 17);
-            this.RadioButton1.TabIndex = 9;
-            this.RadioButton1.TabStop = true;
-            this.RadioButton1.Text = "uyelik varsa";
-            this.RadioButton1.UseVisualStyleBackColor = true;
+            this.CheckBox1.AutoSize = true;
+            this.CheckBox1.Location = new global::System.Drawing.Point(98, 257);
+            this.CheckBox1.Name = "CheckBox1";
+            this.CheckBox1.Size = new global::System.Drawing.Size(81, 17);
+            this.CheckBox1.TabIndex = 9;
+            this.CheckBox1.TabStop = true;
+            this.CheckBox1.Text = "uyelik varsa";
+            this.CheckBox1.UseVisualStyleBackColor = true;
             // 
             // GroupBox1
             // 
@@ -199,7 +199,7 @@ namespace WindowsApplication1
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(718, 521);
             this.Controls.Add(this.GroupBox1);
-            this.Controls.Add(this.RadioButton1);
+            this.Controls.Add(this.CheckBox1);
             this.Controls.Add(this.Button1);
             this.Controls.Add(this.TextBox4);
             this.Controls.Add(this.TextBox3);
@@ -317,15 +317,15 @@ namespace WindowsApplication1
         }
         private global::System.Windows.Forms.Button _Button1;
 
-        internal virtual global::System.Windows.Forms.CheckBox RadioButton1
+        internal virtual global::System.Windows.Forms.CheckBox CheckBox1
         {
             [DebuggerNonUserCode()]
-            get => _RadioButton1;
+            get => _CheckBox1;
             [DebuggerNonUserCode()]
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => _RadioButton1 = value;
+            set => _CheckBox1 = value;
         }
-        private global::System.Windows.Forms.CheckBox _RadioButton1;
+        private global::System.Windows.Forms.CheckBox _CheckBox1;
 
         internal virtual global::System.Windows.Forms.GroupBox GroupBox1
         {
@@ -387,7 +387,7 @@ namespace WindowsApplication1
             // The member discount reads the gross price back from TextBox3 after it was written as
             // text, so it depends on the category step above running first in this handler.
             // Example: a net price of 100 with dry food gives 110, and the member price is 82.5.
-            if (RadioButton1.Checked) // uyelik varsa
+            if (CheckBox1.Checked) // uyelik varsa
                 TextBox4.Text = Conversions.ToString(PriceValue(TextBox3.Text) - PriceValue(TextBox3.Text) * 0.25);
         }
 
